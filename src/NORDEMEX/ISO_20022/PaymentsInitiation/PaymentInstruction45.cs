@@ -1,0 +1,143 @@
+using System.Xml.Serialization;
+using NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTypes;
+using NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTypes.CodeSets;
+using NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageComponents;
+
+namespace NORDEMEX.ISO_20022.PaymentsInitiation
+{
+    /// <summary>
+    /// Same group shape as PaymentInstruction29 with newer party, account and agent component types
+    /// and an added requested advice type, which sits between the payment method and batch booking.
+    /// Keep that position, because the serializer emits elements in declaration order and moving
+    /// the property moves its element. Required properties must be set when the object is built;
+    /// nullable ones are skipped when null.
+    /// </summary>
+    public class PaymentInstruction45
+    {
+        /// <remarks>
+        /// <para> Unique identification, as assigned by a sending party, to unambiguously identify the payment information group within the message.
+        /// </para>
+        /// </remarks>
+        [XmlElement("PmtInfId")]
+        required public string PaymentInformationIdentification { get; set; }
+
+        /// <remarks>
+        /// <para> Specifies which payment instrument is to be used.
+        /// </para>
+        /// </remarks>
+        [XmlElement("PmtMtd")]
+        required public PaymentMethod2Code PaymentMethod { get; set; }
+
+        /// <remarks>
+        /// <para> Notification that has to be sent to the debtor before collecting a direct debit transaction, eg, to request cover or confirm receipt of funds.
+        /// </para>
+        /// </remarks>
+        [XmlElement("ReqdAdvcTp")]
+        public AdviceType1? RequestedAdviceType { get; set; }
+
+        /// <remarks>
+        /// <para> Indicates whether the direct debit instruction is to be treated as a batch entry, that is whether items are to be grouped or not within a particular section of a given cash account statement.
+        /// </para>
+        /// </remarks>
+        [XmlElement("BtchBookg")]
+        public BatchBookingIndicator? BatchBooking { get; set; }
+
+        /// <remarks>
+        /// <para> Number of individual transactions contained in the payment information group.
+        /// </para>
+        /// </remarks>
+        [XmlElement("NbOfTxs")]
+        public Number? NumberOfTransactions { get; set; }
+
+        /// <remarks>
+        /// <para> Total of all individual amounts included in the group, irrespective of currencies.
+        /// </para>
+        /// </remarks>
+        [XmlElement("CtrlSum")]
+        public DecimalNumber? ControlSum { get; set; }
+
+        /// <remarks>
+        /// <para> Set of elements used to further specify the type of transaction.
+        /// </para>
+        /// </remarks>
+        [XmlElement("PmtTpInf")]
+        public PaymentTypeInformation29? PaymentTypeInformation { get; set; }
+
+        /// <remarks>
+        /// <para> Date at which the initiating party requests the clearing agent to present the collection item to the debtor's agent.
+        /// </para>
+        /// </remarks>
+        [XmlElement("ReqdColltnDt")]
+        required public ISODate RequestedCollectionDate { get; set; }
+
+        /// <remarks>
+        /// <para> Party to which an amount of money is due.
+        /// </para>
+        /// </remarks>
+        [XmlElement("Cdtr")]
+        required public PartyIdentification272 Creditor { get; set; }
+
+        /// <remarks>
+        /// <para> Unambiguous identification of the account of the creditor to which a credit entry will be posted as a result of the payment transaction.
+        /// </para>
+        /// </remarks>
+        [XmlElement("CdtrAcct")]
+        required public CashAccount40 CreditorAccount { get; set; }
+
+        /// <remarks>
+        /// <para> Financial institution servicing an account for the creditor.
+        /// </para>
+        /// </remarks>
+        [XmlElement("CdtrAgt")]
+        required public BranchAndFinancialInstitutionIdentification8 CreditorAgent { get; set; }
+
+        /// <remarks>
+        /// <para> Account of the creditor agent at its servicing agent.
+        /// </para>
+        /// </remarks>
+        [XmlElement("CdtrAgtAcct")]
+        public CashAccount40? CreditorAgentAccount { get; set; }
+
+        /// <remarks>
+        /// <para> Ultimate party to which an amount of money is due.
+        /// </para>
+        /// </remarks>
+        [XmlElement("UltmtCdtr")]
+        public PartyIdentification272? UltimateCreditor { get; set; }
+
+        /// <remarks>
+        /// <para> Specifies which party/parties will bear the charges associated with the processing of the payment transaction.
+        /// </para>
+        /// </remarks>
+        [XmlElement("ChrgBr")]
+        public ChargeBearerType1Code? ChargeBearer { get; set; }
+
+        /// <remarks>
+        /// <para> Unambiguous identification of the account to which the creditor will be charged the transaction charges if there are any.
+        /// </para>
+        /// </remarks>
+        [XmlElement("ChrgsAcct")]
+        public CashAccount40? ChargesAccount { get; set; }
+
+        /// <remarks>
+        /// <para> Financial institution servicing an account to which the creditor will be charged the transaction charges if there are any.
+        /// </para>
+        /// </remarks>
+        [XmlElement("ChrgsAcctAgt")]
+        public BranchAndFinancialInstitutionIdentification8? ChargesAccountAgent { get; set; }
+
+        /// <remarks>
+        /// <para> Identification of the creditor within the direct debit scheme.
+        /// </para>
+        /// </remarks>
+        [XmlElement("CdtrSchmeId")]
+        public PartyIdentification272? CreditorSchemeIdentification { get; set; }
+
+        /// <remarks>
+        /// <para> Set of elements used to provide information on the individual direct debit transaction(s) included in the message.
+        /// </para>
+        /// </remarks>
+        [XmlElement("DrctDbtTxInf")]
+        required public List<DirectDebitTransactionInformation32> DirectDebitTransactionInformation { get; set; }
+    }
+}

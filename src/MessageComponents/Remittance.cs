@@ -1,0 +1,109 @@
+using System.Xml.Serialization;
+using NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTypes;
+using NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTypes.CodeSets;
+
+namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageComponents
+{
+    /// <summary>
+    /// What the collection settles, as free text lines or structured references.
+    /// </summary>
+    public class RemittanceInformation16
+    {
+        /// <summary>
+        /// Free-text remittance lines, one element each.
+        /// </summary>
+        [XmlElement("Ustrd")]
+        public List<string>? Unstructured { get; set; }
+
+        /// <summary>
+        /// Structured remittance blocks, one element each.
+        /// </summary>
+        [XmlElement("Strd")]
+        public List<StructuredRemittanceInformation16>? Structured { get; set; }
+    }
+
+    /// <summary>
+    /// Structured remittance: the creditor's reference, invoicer, invoicee and extra text.
+    /// </summary>
+    public class StructuredRemittanceInformation16
+    {
+        /// <summary>
+        /// Reference the creditor gave for the debt.
+        /// </summary>
+        [XmlElement("CdtrRefInf")]
+        public CreditorReferenceInformation2? CreditorReferenceInformation { get; set; }
+
+        /// <summary>
+        /// Party that issued the invoice.
+        /// </summary>
+        [XmlElement("Invcr")]
+        public PartyIdentification135? Invoicer { get; set; }
+
+        /// <summary>
+        /// Party to which the invoice was issued.
+        /// </summary>
+        [XmlElement("Invcee")]
+        public PartyIdentification135? Invoicee { get; set; }
+
+        /// <summary>
+        /// Extra free-text remittance lines.
+        /// </summary>
+        [XmlElement("AddtlRmtInf")]
+        public List<string>? AdditionalRemittanceInformation { get; set; }
+    }
+
+    /// <summary>
+    /// Reference that the creditor gave the debtor, with its type.
+    /// </summary>
+    public class CreditorReferenceInformation2
+    {
+        /// <summary>
+        /// Kind of the item, as a code or a proprietary text.
+        /// </summary>
+        [XmlElement("Tp")]
+        public CreditorReferenceType2? Type { get; set; }
+
+        /// <summary>
+        /// The reference itself.
+        /// </summary>
+        [XmlElement("Ref")]
+        public string? Reference { get; set; }
+    }
+
+    /// <summary>
+    /// Type of a creditor reference and who issued it.
+    /// </summary>
+    public class CreditorReferenceType2
+    {
+        /// <summary>
+        /// Type of the reference, as a code or a proprietary text.
+        /// </summary>
+        [XmlElement("CdOrPrtry")]
+        required public CreditorReferenceType1Choice CodeOrProprietary { get; set; }
+
+        /// <summary>
+        /// Who issued the identifier.
+        /// </summary>
+        [XmlElement("Issr")]
+        public string? Issuer { get; set; }
+    }
+
+    /// <summary>
+    /// Type of a creditor reference, as a document type code or as a proprietary text; set one of the
+    /// two.
+    /// </summary>
+    public class CreditorReferenceType1Choice
+    {
+        /// <summary>
+        /// Value from the code set.
+        /// </summary>
+        [XmlElement("Cd")]
+        public DocumentType3Code? Code { get; set; }
+
+        /// <summary>
+        /// Value of the parties' own, used when no code fits.
+        /// </summary>
+        [XmlElement("Prtry")]
+        public string? Proprietary { get; set; }
+    }
+}

@@ -153,4 +153,41 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
         [XmlElement("Prtry")]
         public string? Proprietary { get; set; }
     }
+
+    /// <summary>
+    /// A cash account in version 11, where the identifier is optional because a proxy may stand in for
+    /// it.
+    /// </summary>
+    public class CashAccount40
+    {
+        /// <summary>
+        /// The identifier itself.
+        /// </summary>
+        [XmlElement("Id")]
+        public AccountIdentification4Choice? Identification { get; set; }
+
+        /// <summary>
+        /// Kind of the item, as a code or a proprietary text.
+        /// </summary>
+        [XmlElement("Tp")]
+        public CashAccountType2Choice? Type { get; set; }
+
+        /// <summary>
+        /// Currency in which the account is held.
+        /// </summary>
+        [XmlElement("Ccy")]
+        public ActiveOrHistoricCurrencyCode? Currency { get; set; }
+
+        /// <summary>
+        /// Name of the account, as the holder calls it.
+        /// </summary>
+        [XmlElement("Nm")]
+        public string? Name { get; set; }
+
+        /// <summary>
+        /// Alias that stands for the account.
+        /// </summary>
+        [XmlElement("Prxy")]
+        public ProxyAccountIdentification1? Proxy { get; set; }
+    }
 }

@@ -135,4 +135,58 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
         [XmlElement("Prtry")]
         public string? Proprietary { get; set; }
     }
+
+    /// <summary>
+    /// A bank taking part in the collection, in version 11.
+    /// </summary>
+    public class BranchAndFinancialInstitutionIdentification8
+    {
+        /// <summary>
+        /// Identifiers of the bank.
+        /// </summary>
+        [XmlElement("FinInstnId")]
+        required public FinancialInstitutionIdentification23 FinancialInstitutionIdentification { get; set; }
+    }
+
+    /// <summary>
+    /// Identifiers of a bank in version 11, with the newer postal address.
+    /// </summary>
+    public class FinancialInstitutionIdentification23
+    {
+        /// <summary>
+        /// Business identifier code of the bank.
+        /// </summary>
+        [XmlElement("BICFI")]
+        public string? BICFI { get; set; }
+
+        /// <summary>
+        /// The bank's member identifier in a clearing system.
+        /// </summary>
+        [XmlElement("ClrSysMmbId")]
+        public ClearingSystemMemberIdentification2? ClearingSystemMemberIdentification { get; set; }
+
+        /// <summary>
+        /// Legal entity identifier.
+        /// </summary>
+        [XmlElement("LEI")]
+        public string? LEI { get; set; }
+
+        /// <summary>
+        /// Name of the bank.
+        /// </summary>
+        [XmlElement("Nm")]
+        public string? Name { get; set; }
+
+        /// <summary>
+        /// Postal address of the bank.
+        /// </summary>
+        [XmlElement("PstlAdr")]
+        public PostalAddress27? PostalAddress { get; set; }
+
+        /// <summary>
+        /// Identifier of another kind.
+        /// </summary>
+        [XmlElement("Othr")]
+        public GenericFinancialIdentification1? Other { get; set; }
+    }
 }

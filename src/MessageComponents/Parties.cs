@@ -352,4 +352,256 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
         [XmlElement("Prtry")]
         public string? Proprietary { get; set; }
     }
+
+    /// <summary>
+    /// A party of the collection in version 11, with the newer address and identification types.
+    /// </summary>
+    public class PartyIdentification272
+    {
+        /// <summary>
+        /// Name by which the party is known.
+        /// </summary>
+        [XmlElement("Nm")]
+        public string? Name { get; set; }
+
+        /// <summary>
+        /// Postal address of the party.
+        /// </summary>
+        [XmlElement("PstlAdr")]
+        public PostalAddress27? PostalAddress { get; set; }
+
+        /// <summary>
+        /// The identifier itself.
+        /// </summary>
+        [XmlElement("Id")]
+        public Party52Choice? Identification { get; set; }
+
+        /// <summary>
+        /// Country where the party lives or has its seat.
+        /// </summary>
+        [XmlElement("CtryOfRes")]
+        public CountryCode? CountryOfResidence { get; set; }
+    }
+
+    /// <summary>
+    /// Postal address of version 11, which adds care-of and unit number to the structured parts.
+    /// </summary>
+    public class PostalAddress27
+    {
+        /// <summary>
+        /// Kind of address, such as postal or business.
+        /// </summary>
+        [XmlElement("AdrTp")]
+        public AddressType3Choice? AddressType { get; set; }
+
+        /// <summary>
+        /// Person or firm in whose care the mail is sent.
+        /// </summary>
+        [XmlElement("CareOf")]
+        public string? CareOf { get; set; }
+
+        /// <summary>
+        /// Department of an organisation.
+        /// </summary>
+        [XmlElement("Dept")]
+        public string? Department { get; set; }
+
+        /// <summary>
+        /// Sub-department of an organisation.
+        /// </summary>
+        [XmlElement("SubDept")]
+        public string? SubDepartment { get; set; }
+
+        /// <summary>
+        /// Name of the street.
+        /// </summary>
+        [XmlElement("StrtNm")]
+        public string? StreetName { get; set; }
+
+        /// <summary>
+        /// Number of the building in the street.
+        /// </summary>
+        [XmlElement("BldgNb")]
+        public string? BuildingNumber { get; set; }
+
+        /// <summary>
+        /// Name of the building.
+        /// </summary>
+        [XmlElement("BldgNm")]
+        public string? BuildingName { get; set; }
+
+        /// <summary>
+        /// Floor within the building.
+        /// </summary>
+        [XmlElement("Flr")]
+        public string? Floor { get; set; }
+
+        /// <summary>
+        /// Number of the unit, such as a flat or suite.
+        /// </summary>
+        [XmlElement("UnitNb")]
+        public string? UnitNumber { get; set; }
+
+        /// <summary>
+        /// Post office box number.
+        /// </summary>
+        [XmlElement("PstBx")]
+        public string? PostBox { get; set; }
+
+        /// <summary>
+        /// Room within the building.
+        /// </summary>
+        [XmlElement("Room")]
+        public string? Room { get; set; }
+
+        /// <summary>
+        /// Postal code.
+        /// </summary>
+        [XmlElement("PstCd")]
+        public string? PostCode { get; set; }
+
+        /// <summary>
+        /// Name of the town.
+        /// </summary>
+        [XmlElement("TwnNm")]
+        public string? TownName { get; set; }
+
+        /// <summary>
+        /// Named part of the town.
+        /// </summary>
+        [XmlElement("TwnLctnNm")]
+        public string? TownLocationName { get; set; }
+
+        /// <summary>
+        /// Name of the district.
+        /// </summary>
+        [XmlElement("DstrctNm")]
+        public string? DistrictName { get; set; }
+
+        /// <summary>
+        /// Region of the country, such as a state or province.
+        /// </summary>
+        [XmlElement("CtrySubDvsn")]
+        public string? CountrySubDivision { get; set; }
+
+        /// <summary>
+        /// Country of the address.
+        /// </summary>
+        [XmlElement("Ctry")]
+        public CountryCode? Country { get; set; }
+
+        /// <summary>
+        /// Free-text address lines, one element each.
+        /// </summary>
+        [XmlElement("AdrLine")]
+        public List<string>? AddressLine { get; set; }
+    }
+
+    /// <summary>
+    /// Identifies a party as an organisation or as a private person, in version 11; set one of the two.
+    /// </summary>
+    public class Party52Choice
+    {
+        /// <summary>
+        /// Set when the party is an organisation.
+        /// </summary>
+        [XmlElement("OrgId")]
+        public OrganisationIdentification39? OrganisationIdentification { get; set; }
+
+        /// <summary>
+        /// Set when the party is a private person.
+        /// </summary>
+        [XmlElement("PrvtId")]
+        public PersonIdentification18? PrivateIdentification { get; set; }
+    }
+
+    /// <summary>
+    /// Identifiers of an organisation in version 11: a BIC, an LEI or other identifiers.
+    /// </summary>
+    public class OrganisationIdentification39
+    {
+        /// <summary>
+        /// Business identifier code of the organisation.
+        /// </summary>
+        [XmlElement("AnyBIC")]
+        public string? AnyBIC { get; set; }
+
+        /// <summary>
+        /// Legal entity identifier.
+        /// </summary>
+        [XmlElement("LEI")]
+        public string? LEI { get; set; }
+
+        /// <summary>
+        /// Identifiers of other kinds.
+        /// </summary>
+        [XmlElement("Othr")]
+        public List<GenericOrganisationIdentification3>? Other { get; set; }
+    }
+
+    /// <summary>
+    /// An organisation identifier of version 11 with the scheme it follows and who issued it.
+    /// </summary>
+    public class GenericOrganisationIdentification3
+    {
+        /// <summary>
+        /// The identifier itself.
+        /// </summary>
+        [XmlElement("Id")]
+        required public string Identification { get; set; }
+
+        /// <summary>
+        /// Scheme the identifier belongs to.
+        /// </summary>
+        [XmlElement("SchmeNm")]
+        public OrganisationIdentificationSchemeName1Choice? SchemeName { get; set; }
+
+        /// <summary>
+        /// Who issued the identifier.
+        /// </summary>
+        [XmlElement("Issr")]
+        public string? Issuer { get; set; }
+    }
+
+    /// <summary>
+    /// Identifiers of a private person in version 11: birth details or other identifiers.
+    /// </summary>
+    public class PersonIdentification18
+    {
+        /// <summary>
+        /// Birth date and place of the person.
+        /// </summary>
+        [XmlElement("DtAndPlcOfBirth")]
+        public DateAndPlaceOfBirth1? DateAndPlaceOfBirth { get; set; }
+
+        /// <summary>
+        /// Identifiers of other kinds.
+        /// </summary>
+        [XmlElement("Othr")]
+        public List<GenericPersonIdentification2>? Other { get; set; }
+    }
+
+    /// <summary>
+    /// A person identifier of version 11 with the scheme it follows and who issued it.
+    /// </summary>
+    public class GenericPersonIdentification2
+    {
+        /// <summary>
+        /// The identifier itself.
+        /// </summary>
+        [XmlElement("Id")]
+        required public string Identification { get; set; }
+
+        /// <summary>
+        /// Scheme the identifier belongs to.
+        /// </summary>
+        [XmlElement("SchmeNm")]
+        public PersonIdentificationSchemeName1Choice? SchemeName { get; set; }
+
+        /// <summary>
+        /// Who issued the identifier.
+        /// </summary>
+        [XmlElement("Issr")]
+        public string? Issuer { get; set; }
+    }
 }

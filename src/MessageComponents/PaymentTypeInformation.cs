@@ -96,4 +96,40 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
         [XmlElement("Prtry")]
         public string? Proprietary { get; set; }
     }
+
+    /// <summary>
+    /// Advices that the initiating party asks for, one for the credit side and one for the debit side.
+    /// </summary>
+    public class AdviceType1
+    {
+        /// <summary>
+        /// Advice wanted for the credit side.
+        /// </summary>
+        [XmlElement("CdtAdvc")]
+        public AdviceType1Choice? CreditAdvice { get; set; }
+
+        /// <summary>
+        /// Advice wanted for the debit side.
+        /// </summary>
+        [XmlElement("DbtAdvc")]
+        public AdviceType1Choice? DebitAdvice { get; set; }
+    }
+
+    /// <summary>
+    /// Kind of advice wanted, as a code or as a proprietary text; set one of the two.
+    /// </summary>
+    public class AdviceType1Choice
+    {
+        /// <summary>
+        /// Value from the code set.
+        /// </summary>
+        [XmlElement("Cd")]
+        public AdviceType1Code? Code { get; set; }
+
+        /// <summary>
+        /// Value of the parties' own, used when no code fits.
+        /// </summary>
+        [XmlElement("Prtry")]
+        public string? Proprietary { get; set; }
+    }
 }

@@ -10,13 +10,13 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
     public class CashAccount38
     {
         /// <summary>
-        /// The identifier itself.
+        /// Identifier of the account, such as its IBAN.
         /// </summary>
         [XmlElement("Id")]
         required public AccountIdentification4Choice Identification { get; set; }
 
         /// <summary>
-        /// Kind of the item, as a code or a proprietary text.
+        /// Kind of account, such as a current or savings account.
         /// </summary>
         [XmlElement("Tp")]
         public CashAccountType2Choice? Type { get; set; }
@@ -124,7 +124,7 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
     public class ProxyAccountIdentification1
     {
         /// <summary>
-        /// Kind of the item, as a code or a proprietary text.
+        /// Kind of the proxy, such as a phone number or an e-mail address.
         /// </summary>
         [XmlElement("Tp")]
         public ProxyAccountType1Choice? Type { get; set; }
@@ -161,13 +161,13 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
     public class CashAccount40
     {
         /// <summary>
-        /// The identifier itself.
+        /// Identifier of the account, such as its IBAN.
         /// </summary>
         [XmlElement("Id")]
         public AccountIdentification4Choice? Identification { get; set; }
 
         /// <summary>
-        /// Kind of the item, as a code or a proprietary text.
+        /// Kind of account, such as a current or savings account.
         /// </summary>
         [XmlElement("Tp")]
         public CashAccountType2Choice? Type { get; set; }

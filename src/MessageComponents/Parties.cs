@@ -23,7 +23,7 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
         public PostalAddress24? PostalAddress { get; set; }
 
         /// <summary>
-        /// The identifier itself.
+        /// Identifies the party as an organisation or as a person.
         /// </summary>
         [XmlElement("Id")]
         public Party38Choice? Identification { get; set; }
@@ -371,7 +371,7 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
         public PostalAddress27? PostalAddress { get; set; }
 
         /// <summary>
-        /// The identifier itself.
+        /// Identifies the party as an organisation or as a person.
         /// </summary>
         [XmlElement("Id")]
         public Party52Choice? Identification { get; set; }

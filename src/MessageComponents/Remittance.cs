@@ -58,7 +58,7 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
     public class CreditorReferenceInformation2
     {
         /// <summary>
-        /// Kind of the item, as a code or a proprietary text.
+        /// Kind of reference, such as a structured communication reference.
         /// </summary>
         [XmlElement("Tp")]
         public CreditorReferenceType2? Type { get; set; }
@@ -162,7 +162,7 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageCompone
     public class CreditorReferenceInformation3
     {
         /// <summary>
-        /// Kind of the item, as a code or a proprietary text.
+        /// Kind of reference, such as a structured communication reference.
         /// </summary>
         [XmlElement("Tp")]
         public CreditorReferenceType3? Type { get; set; }

@@ -10,9 +10,8 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTyp
 
         /// <summary>
         /// Most Values follow alphabetical order, but AROI, BOLD, CMCN, SOAC, TSUT and VCHR come
-        /// after USAR at the end, so code must not rely on position or sorting. SBIN and SOAC carry
-        /// the same Description text while their Values and Meanings differ, so only Value or
-        /// Meaning tells them apart. CREN and DNFA belong to the same family as CNFA and DEBN:
+        /// after USAR at the end, so code must not rely on position or sorting. CREN and DNFA
+        /// belong to the same family as CNFA and DEBN:
         /// plain credit and debit notes versus notes for a financial adjustment. PROF's Description
         /// states that a pro forma invoice does not record receivables or payables, which separates
         /// it from CINV. DISP, PUOR and CREN share Values with the creditor reference and amount
@@ -36,7 +35,7 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTyp
             new ExternalDocumentType1Code() { Value = "PROF", Meaning = "ProformaInvoice", Description = "In trade transactions, a pro forma invoice is a document that states a commitment from the seller to sell goods to the buyer at specified prices and terms. It is used to declare the value of the trade. It is not a true invoice, because it is not used to record accounts receivable for the seller and accounts payable for the buyer." },
             new ExternalDocumentType1Code() { Value = "PUOR", Meaning = "PurchaseOrder", Description = "Document is a purchase order." },
             new ExternalDocumentType1Code() { Value = "QUOT", Meaning = "Quotation", Description = "Document is a quotation setting out the conditions under which the goods and/or services are offered." },
-            new ExternalDocumentType1Code() { Value = "SBIN", Meaning = "SelfBilledInvoice", Description = "Document is a statement of the transactions posted to the debtor's account at the supplier." },
+            new ExternalDocumentType1Code() { Value = "SBIN", Meaning = "SelfBilledInvoice", Description = "Document is an invoice issued by the debtor." },
             new ExternalDocumentType1Code() { Value = "SPRR", Meaning = "SellerPresentment", Description = "Document is a document presented by the seller in support of the procurement of goods and/or services." },
             new ExternalDocumentType1Code() { Value = "TISH", Meaning = "TimeSheet", Description = "Document is a timesheet recording times for the provision of services and/or delivery of goods." },
             new ExternalDocumentType1Code() { Value = "USAR", Meaning = "UsageReport", Description = "Document is a usage report indicating the consumption pattern for designated goods and/or services." },

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTypes.CodeSets;
 

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTypes.CodeSets;
 

@@ -22,7 +22,7 @@ namespace NORDEMEX.ISO_20022.PaymentsInitiation.MessageItemsTypes.MessageDataTyp
 			var list = new CodeList<ExternalClearingSystemIdentification1Code>();
 			
 			// Each entry sets Value, Meaning and Description. Every Value added here is distinct,
-			// and any new entry should keep it that way, since the shown code does not check for
+			// and any new entry should keep it that way, since nothing here checks for
 			// duplicates.
 			list.Add(new ExternalClearingSystemIdentification1Code()
 			{
